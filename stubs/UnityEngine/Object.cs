@@ -64,8 +64,6 @@ namespace UnityEngine
 
         internal override bool Alive => !gone;
 
-        internal IEnumerable<Component> Components => components;
-
         public bool activeSelf => active;
 
         public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
@@ -87,16 +85,24 @@ namespace UnityEngine
             return component;
         }
 
+        /// <summary>The first component of type T, or null when there is none.</summary>
         public T GetComponent<T>() where T : Component
         {
+            T[] found = GetComponents<T>();
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        public T[] GetComponents<T>() where T : Component
+        {
+            List<T> found = new List<T>();
             foreach (Component component in components)
             {
-                if (component is T found)
+                if (component is T match)
                 {
-                    return found;
+                    found.Add(match);
                 }
             }
-            return null;
+            return found.ToArray();
         }
 
         /// <summary>A live object, active in the hierarchy, with exactly this name; else null.</summary>

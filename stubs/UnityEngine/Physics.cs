@@ -26,9 +26,9 @@ namespace UnityEngine
                 {
                     continue;
                 }
-                foreach (Component component in gameObject.Components)
+                foreach (BoxCollider box in gameObject.GetComponents<BoxCollider>())
                 {
-                    if (component is BoxCollider box && box.Distance(origin, unit) is float distance && distance <= nearest)
+                    if (box.Distance(origin, unit) is float distance && distance <= nearest)
                     {
                         nearest = distance;
                         found = true;
