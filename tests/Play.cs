@@ -7,10 +7,14 @@ using Xunit;
 
 static class Play
 {
-    /// <summary>A fresh scene on empty PlayerPrefs, after its first frame, as the example starts.</summary>
-    public static Sandbox_Scene Start()
+    /// <summary>A fresh scene on PlayerPrefs that hold only what is given, after its first frame, as the example starts.</summary>
+    public static Sandbox_Scene Start(params (string key, int value)[] saved)
     {
         PlayerPrefs.DeleteAll();
+        foreach ((string key, int value) in saved)
+        {
+            PlayerPrefs.SetInt(key, value);
+        }
         Sandbox_Scene scene = Sandbox_Scene.Build();
         Engine.Frame(Program.Frame_Time);
         return scene;

@@ -6,11 +6,7 @@ public class SaveDataTests
     [Fact]
     public void Game_Data_Loads_PlayerPrefs_At_Start_And_A_First_Launch_Saves_Its_Settings()
     {
-        PlayerPrefs.DeleteAll();
-        PlayerPrefs.SetInt("GTS_7_Owned", 1);
-        PlayerPrefs.SetInt("GTS_Hair_Color", 2);
-        Sandbox_Scene scene = Sandbox_Scene.Build();
-        Engine.Frame(Program.Frame_Time);
+        Sandbox_Scene scene = Play.Start(("GTS_7_Owned", 1), ("GTS_Hair_Color", 2));
         Game_Data data = scene.Game_Data;
         Assert.Equal("Game_Data_Object_Save", data.name);
         Assert.Equal(1, data.GTS_7_Owned);
@@ -23,11 +19,8 @@ public class SaveDataTests
     [Fact]
     public void A_Later_Launch_Keeps_The_Saved_Sensitivity()
     {
-        PlayerPrefs.DeleteAll();
-        PlayerPrefs.SetInt("Started_Game", 1);
-        PlayerPrefs.SetInt("Sensitivity_Setting", 2);
-        Sandbox_Scene scene = Sandbox_Scene.Build();
-        Play.Frames(2);
+        Sandbox_Scene scene = Play.Start(("Started_Game", 1), ("Sensitivity_Setting", 2));
+        Play.Frames(1);
         Assert.Equal(2, scene.Game_Data.Sensitivity_Setting);
     }
 
