@@ -122,8 +122,8 @@ public class Game_Data : MonoBehaviour {
 
 	void Update () {
 
-		// The reset clears only the saved owned, achievement and outfit values, then lowers its
-		// own flag so it runs for one frame only.
+		// The reset clears only the saved owned, achievement and outfit values and the count of
+		// owned characters, then lowers its own flag so it runs for one frame only.
 		if (Reset_Saved_Variables) {
 
 			// resetting owned GTS and achievements
@@ -147,6 +147,7 @@ public class Game_Data : MonoBehaviour {
 			Has_Achievement_1 = 0;
 			Has_Achievement_2 = 0;
 			Has_Achievement_3 = 0;
+			GTS_Owned = 0;
 
 			// similar to resetting clothes (hair styles, color, shirt, pants) to default clothing e.g. simple pants, plane, etc
 

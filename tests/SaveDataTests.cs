@@ -116,6 +116,12 @@ public class SaveDataTests
         scene.Do("set Game_Data_Object_Save GTS_9_Owned 1");
         Assert.Equal(1, scene.Game_Data.Has_Achievement_3);
         Assert.Equal(1, PlayerPrefs.GetInt("Has_Achievement_3"));
+
+        // The reset clears the count too, so the achievement stays cleared.
+        scene.Do("set Game_Data_Object_Save Reset_Saved_Variables true");
+        Play.Frames(1);
+        Assert.Equal(0, scene.Game_Data.Has_Achievement_3);
+        Assert.Equal(0, PlayerPrefs.GetInt("Has_Achievement_3"));
     }
 
     [Fact]
