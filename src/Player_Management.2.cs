@@ -3535,7 +3535,10 @@ public partial class Player_Management : MonoBehaviour
                     GTS_Selected_Text[0].SetActive(false);
                     if (GTS_Interactives[0].GetComponent<GTS_Interactive>().Placed == true)
                     {
-                        GTS_Interactives[0].SetActive(true);
+                        if (Allow_GTS_Interactive_On == true)
+                        {
+                            GTS_Interactives[0].SetActive(true);
+                        }
                     }
                     else
                     {
@@ -3959,7 +3962,10 @@ public partial class Player_Management : MonoBehaviour
                     GTS_Selected_Text[0].SetActive(false);
                     if (GTS_Interactives[0].GetComponent<GTS_Interactive>().Placed == true)
                     {
-                        GTS_Interactives[0].SetActive(true);
+                        if (Allow_GTS_Interactive_On == true)
+                        {
+                            GTS_Interactives[0].SetActive(true);
+                        }
                     }
                     else
                     {
