@@ -6947,7 +6947,7 @@ public partial class Player_Management : MonoBehaviour
         Misc_GTS.rotation = Quaternion.Euler(0, Y_Axis, 0);
 
 
-        #region Rayscast_Checking
+        #region Raycast_Checking
 
         // Runs after the snapping above, so a model parented to Misc_GTS is carried to the new hit
         // point in the same frame.
