@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class AutoDestroyParticleSystem : MonoBehaviour {
 
-	public AutoDestroyParticleSystem()
-	{
-	}
-
 	public void Update()
 	{
 		// Without a ParticleSystem the object is never destroyed.
