@@ -151,8 +151,7 @@ public static class Program
 
     static string Pose(Transform transform)
     {
-        Vector3 angles = transform.eulerAngles;
-        return "position " + Text(transform.position) + ", angles " + Text(angles);
+        return "position " + Text(transform.position) + ", angles " + Text(transform.eulerAngles);
     }
 
     static string List<T>(IEnumerable<T> items) => items.Any() ? string.Join(" ", items) : "none";

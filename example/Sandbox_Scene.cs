@@ -44,7 +44,7 @@ public class Sandbox_Scene
 
         management.GTS_Interactives = new GameObject[15];
         management.GTS_Selected_Text = new GameObject[15];
-        for (int i = 0; i < 15; i++)
+        for (int i = 0; i < management.GTS_Interactives.Length; i++)
         {
             management.GTS_Interactives[i] = scene.Make("GTS_" + i);
             management.GTS_Interactives[i].AddComponent<GTS_Interactive>();
