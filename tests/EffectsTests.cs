@@ -61,7 +61,7 @@ public class EffectsTests
         scene.Do("set Scroll_Texture scrollHorizontally false");
         Play.Frames(58);
         Vector2 offset = scene.Scroll_Texture.GetComponent<Renderer>().material.mainTextureOffset;
-        Assert.Equal(0.05f / 60, offset.x, 4);
+        Assert.Equal(0.05f * Program.Frame_Time, offset.x, 4);
         Assert.Equal(0.05f, offset.y, 4);
     }
 

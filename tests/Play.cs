@@ -1,4 +1,4 @@
-// Runs the game's jobs on the example's own scene, with the example's commands and frames.
+// Runs the game's scripts on the example's own scene, with the example's commands and frames.
 using UnityEngine;
 using Xunit;
 
