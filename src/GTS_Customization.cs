@@ -629,8 +629,7 @@ public class GTS_Customization : MonoBehaviour {
             // Colliders follow the renderer's state so that a hidden model cannot still collide.
             for (int i = 0; i < Hair_1_Colliders.Length; i++)
             {
-                GameObject Hair_1_Collider = Hair_1_Colliders[i];
-                Hair_1_Collider.SetActive(true);
+                Hair_1_Colliders[i].SetActive(true);
             }
         }
         else
@@ -639,8 +638,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_1_Colliders.Length; i++)
             {
-                GameObject Hair_1_Collider = Hair_1_Colliders[i];
-                Hair_1_Collider.SetActive(false);
+                Hair_1_Colliders[i].SetActive(false);
             }
         }
         if (Hair == 1)
@@ -649,8 +647,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_2_Colliders.Length; i++)
             {
-                GameObject Hair_2_Collider = Hair_2_Colliders[i];
-                Hair_2_Collider.SetActive(true);
+                Hair_2_Colliders[i].SetActive(true);
             }
         }
         else
@@ -659,8 +656,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_2_Colliders.Length; i++)
             {
-                GameObject Hair_2_Collider = Hair_2_Colliders[i];
-                Hair_2_Collider.SetActive(false);
+                Hair_2_Colliders[i].SetActive(false);
             }
         }
         if (Hair == 2)
@@ -669,8 +665,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_3_Colliders.Length; i++)
             {
-                GameObject Hair_3_Collider = Hair_3_Colliders[i];
-                Hair_3_Collider.SetActive(true);
+                Hair_3_Colliders[i].SetActive(true);
             }
         }
         else
@@ -679,8 +674,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_3_Colliders.Length; i++)
             {
-                GameObject Hair_3_Collider = Hair_3_Colliders[i];
-                Hair_3_Collider.SetActive(false);
+                Hair_3_Colliders[i].SetActive(false);
             }
         }
         if (Hair == 3)
@@ -689,8 +683,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_4_Colliders.Length; i++)
             {
-                GameObject Hair_4_Collider = Hair_4_Colliders[i];
-                Hair_4_Collider.SetActive(true);
+                Hair_4_Colliders[i].SetActive(true);
             }
         }
         else
@@ -699,8 +692,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_4_Colliders.Length; i++)
             {
-                GameObject Hair_4_Collider = Hair_4_Colliders[i];
-                Hair_4_Collider.SetActive(false);
+                Hair_4_Colliders[i].SetActive(false);
             }
         }
         if (Hair == 4)
@@ -709,8 +701,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_5_Colliders.Length; i++)
             {
-                GameObject Hair_5_Collider = Hair_5_Colliders[i];
-                Hair_5_Collider.SetActive(true);
+                Hair_5_Colliders[i].SetActive(true);
             }
         }
         else
@@ -719,8 +710,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Hair_5_Colliders.Length; i++)
             {
-                GameObject Hair_5_Collider = Hair_5_Colliders[i];
-                Hair_5_Collider.SetActive(false);
+                Hair_5_Colliders[i].SetActive(false);
             }
         }
 
@@ -732,8 +722,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_1_Colliders.Length; i++)
             {
-                GameObject Top_1_Collider = Top_1_Colliders[i];
-                Top_1_Collider.SetActive(true);
+                Top_1_Colliders[i].SetActive(true);
             }
         }
         else
@@ -742,8 +731,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_1_Colliders.Length; i++)
             {
-                GameObject Top_1_Collider = Top_1_Colliders[i];
-                Top_1_Collider.SetActive(false);
+                Top_1_Colliders[i].SetActive(false);
             }
         }
         // Top value 1 drives renderer slot 2 and Top_3_Colliders.
@@ -753,8 +741,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_3_Colliders.Length; i++)
             {
-                GameObject Top_3_Collider = Top_3_Colliders[i];
-                Top_3_Collider.SetActive(true);
+                Top_3_Colliders[i].SetActive(true);
             }
         }
         else
@@ -763,8 +750,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_3_Colliders.Length; i++)
             {
-                GameObject Top_3_Collider = Top_3_Colliders[i];
-                Top_3_Collider.SetActive(false);
+                Top_3_Colliders[i].SetActive(false);
             }
         }
         // Top value 2 drives renderer slot 3 and Top_4_Colliders.
@@ -774,8 +760,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_4_Colliders.Length; i++)
             {
-                GameObject Top_4_Collider = Top_4_Colliders[i];
-                Top_4_Collider.SetActive(true);
+                Top_4_Colliders[i].SetActive(true);
             }
         }
         else
@@ -784,8 +769,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_4_Colliders.Length; i++)
             {
-                GameObject Top_4_Collider = Top_4_Colliders[i];
-                Top_4_Collider.SetActive(false);
+                Top_4_Colliders[i].SetActive(false);
             }
         }
         // Top value 3 drives renderer slot 4 and Top_5_Colliders.
@@ -795,8 +779,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_5_Colliders.Length; i++)
             {
-                GameObject Top_5_Collider = Top_5_Colliders[i];
-                Top_5_Collider.SetActive(true);
+                Top_5_Colliders[i].SetActive(true);
             }
         }
         else
@@ -805,8 +788,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Top_5_Colliders.Length; i++)
             {
-                GameObject Top_5_Collider = Top_5_Colliders[i];
-                Top_5_Collider.SetActive(false);
+                Top_5_Colliders[i].SetActive(false);
             }
         }
 
@@ -817,8 +799,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_1_Colliders.Length; i++)
             {
-                GameObject Bottom_1_Collider = Bottom_1_Colliders[i];
-                Bottom_1_Collider.SetActive(true);
+                Bottom_1_Colliders[i].SetActive(true);
             }
         }
         else
@@ -827,8 +808,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_1_Colliders.Length; i++)
             {
-                GameObject Bottom_1_Collider = Bottom_1_Colliders[i];
-                Bottom_1_Collider.SetActive(false);
+                Bottom_1_Colliders[i].SetActive(false);
             }
         }
         if (Bottom == 1)
@@ -837,8 +817,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_2_Colliders.Length; i++)
             {
-                GameObject Bottom_2_Collider = Bottom_2_Colliders[i];
-                Bottom_2_Collider.SetActive(true);
+                Bottom_2_Colliders[i].SetActive(true);
             }
         }
         else
@@ -847,8 +826,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_2_Colliders.Length; i++)
             {
-                GameObject Bottom_2_Collider = Bottom_2_Colliders[i];
-                Bottom_2_Collider.SetActive(false);
+                Bottom_2_Colliders[i].SetActive(false);
             }
         }
         if (Bottom == 2)
@@ -857,8 +835,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_3_Colliders.Length; i++)
             {
-                GameObject Bottom_3_Collider = Bottom_3_Colliders[i];
-                Bottom_3_Collider.SetActive(true);
+                Bottom_3_Colliders[i].SetActive(true);
             }
         }
         else
@@ -867,8 +844,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_3_Colliders.Length; i++)
             {
-                GameObject Bottom_3_Collider = Bottom_3_Colliders[i];
-                Bottom_3_Collider.SetActive(false);
+                Bottom_3_Colliders[i].SetActive(false);
             }
         }
         if (Bottom == 3)
@@ -877,8 +853,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_4_Colliders.Length; i++)
             {
-                GameObject Bottom_4_Collider = Bottom_4_Colliders[i];
-                Bottom_4_Collider.SetActive(true);
+                Bottom_4_Colliders[i].SetActive(true);
             }
         }
         else
@@ -887,8 +862,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_4_Colliders.Length; i++)
             {
-                GameObject Bottom_4_Collider = Bottom_4_Colliders[i];
-                Bottom_4_Collider.SetActive(false);
+                Bottom_4_Colliders[i].SetActive(false);
             }
         }
         if (Bottom == 4)
@@ -897,8 +871,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_5_Colliders.Length; i++)
             {
-                GameObject Bottom_5_Collider = Bottom_5_Colliders[i];
-                Bottom_5_Collider.SetActive(true);
+                Bottom_5_Colliders[i].SetActive(true);
             }
         }
         else
@@ -907,8 +880,7 @@ public class GTS_Customization : MonoBehaviour {
 
             for (int i = 0; i < Bottom_5_Colliders.Length; i++)
             {
-                GameObject Bottom_5_Collider = Bottom_5_Colliders[i];
-                Bottom_5_Collider.SetActive(false);
+                Bottom_5_Colliders[i].SetActive(false);
             }
         }
 
